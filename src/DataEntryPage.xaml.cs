@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO.IsolatedStorage;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using Microsoft.Phone.Controls;
 
 namespace Child_Growth_Tracker

@@ -84,5 +84,31 @@ namespace Child_Growth_Tracker
                 NavigationService.Navigate(new Uri(string.Format("/DataEntryPage.xaml?index={0}", selectedIndex), UriKind.Relative));
             }
         }
+
+        // Each chart plots Month against one measurement of App.Records. Like the ListBox, a
+        // series is cleared first so that it rebinds to the same List<Record>.
+        private void UpdateHeightChart()
+        {
+            HeightSeries.ItemsSource = null;
+            HeightSeries.ItemsSource = (Application.Current as App).Records;
+        }
+
+        private void UpdateWeightChart()
+        {
+            WeightSeries.ItemsSource = null;
+            WeightSeries.ItemsSource = (Application.Current as App).Records;
+        }
+
+        private void UpdateBMIChart()
+        {
+            BMISeries.ItemsSource = null;
+            BMISeries.ItemsSource = (Application.Current as App).Records;
+        }
+
+        private void UpdateHeadCircumferenceChart()
+        {
+            HeadCircumferenceSeries.ItemsSource = null;
+            HeadCircumferenceSeries.ItemsSource = (Application.Current as App).Records;
+        }
     }
 }

@@ -1,5 +1,3 @@
-using System.Data.Linq;
-using System.Data.Linq.Mapping;
 
 
 namespace Child_Growth_Tracker

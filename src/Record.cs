@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 
 
 namespace Child_Growth_Tracker
@@ -73,9 +74,11 @@ namespace Child_Growth_Tracker
         #region "string Property for bind list"
 
         /// <summary>
-        /// The string properties serve text binding. An unparsable entry, including an empty one,
-        /// is stored as 0, so a failed entry cannot be told apart from a real zero.
+        /// The string properties serve text binding and are not saved, so the stored numbers are read
+        /// back whole and in any culture. An unparsable entry, including an empty one, is stored as
+        /// 0, so a failed entry cannot be told apart from a real zero.
         /// </summary>
+        [IgnoreDataMember]
         public string MonthString
         {
             get {
@@ -87,6 +90,7 @@ namespace Child_Growth_Tracker
                 Month =  int.TryParse(value, out t)? t: 0;             
             }
         }
+        [IgnoreDataMember]
         public string HeightString
         {
             get
@@ -101,6 +105,7 @@ namespace Child_Growth_Tracker
                 Height = double.TryParse(value, out t)? t: 0.00;              
             }
         }
+        [IgnoreDataMember]
         public string WeightString
         {
             get
@@ -113,6 +118,7 @@ namespace Child_Growth_Tracker
                 Weight = double.TryParse(value, out t)? t: 0; 
             }
         }
+        [IgnoreDataMember]
         public string BMIString
         {
             get
@@ -125,6 +131,7 @@ namespace Child_Growth_Tracker
                 BMI= double.TryParse(value, out t)? t: 0;  
             }
         }
+        [IgnoreDataMember]
         public string HeadCircumferenceString
         {
             get

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Xunit;
 
@@ -19,6 +20,18 @@ namespace Child_Growth_Tracker.Tests
             string restarted = Start().Single();
             Assert.Contains("RecordsListBox:\n  [0] 2  60.00  5.50  15.28  0.00\n  [1] 6  80.00  10.00  15.63  44.50\n", restarted);
             Assert.Contains("  BMI: (2, 15.28) (6, 15.63)\n", restarted);
+
+            // The saved numbers, not their text, come back after the phone's region changes.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Contains("  [0] 2  60,00  5,50  15,28  0,00\n", Start().Single());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

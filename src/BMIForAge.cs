@@ -135,141 +135,141 @@ namespace Child_Growth_Tracker {
         /// keep any new or edited row in its month position and never skip a month.
         /// </summary>
         public static List<BMIForAge> GetGirlBMIForAgeStandardList() {
-            var obj = new List<BMIForAge>();
+            var standardList = new List<BMIForAge>();
 
             // At birth, the girls' median is 13.3, with a total spread from 10.1 to 17.7 between
             // minus three and plus three standard deviations.
-            obj.Add(new BMIForAge(0, 10.1, 11.1,
+            standardList.Add(new BMIForAge(0, 10.1, 11.1,
                     12.2, 13.3, 14.6, 16.1, 17.7));
-            obj.Add(new BMIForAge(1, 10.8, 12, 13.2,
+            standardList.Add(new BMIForAge(1, 10.8, 12, 13.2,
                     14.6, 16, 17.5, 19.1));
-            obj.Add(new BMIForAge(2, 11.8, 13, 14.3,
+            standardList.Add(new BMIForAge(2, 11.8, 13, 14.3,
                     15.8, 17.3, 19, 20.7));
-            obj.Add(new BMIForAge(3, 12.4, 13.6, 14.9,
+            standardList.Add(new BMIForAge(3, 12.4, 13.6, 14.9,
                     16.4, 17.9, 19.7, 21.5));
-            obj.Add(new BMIForAge(4, 12.7, 13.9, 15.2,
+            standardList.Add(new BMIForAge(4, 12.7, 13.9, 15.2,
                     16.7, 18.3, 20, 22));
-            obj.Add(new BMIForAge(5, 12.9, 14.1, 15.4,
+            standardList.Add(new BMIForAge(5, 12.9, 14.1, 15.4,
                     16.8, 18.4, 20.2, 22.2));
-            obj.Add(new BMIForAge(6, 13, 14.1, 15.5,
+            standardList.Add(new BMIForAge(6, 13, 14.1, 15.5,
                     16.9, 18.5, 20.3, 22.3));
-            obj.Add(new BMIForAge(7, 13, 14.2, 15.5,
+            standardList.Add(new BMIForAge(7, 13, 14.2, 15.5,
                     16.9, 18.5, 20.3, 22.3));
-            obj.Add(new BMIForAge(8, 13, 14.1, 15.4,
+            standardList.Add(new BMIForAge(8, 13, 14.1, 15.4,
                     16.8, 18.4, 20.2, 22.2));
-            obj.Add(new BMIForAge(9, 12.9, 14.1, 15.3,
+            standardList.Add(new BMIForAge(9, 12.9, 14.1, 15.3,
                     16.7, 18.3, 20.1, 22.1));
-            obj.Add(new BMIForAge(10, 12.9, 14, 15.2,
+            standardList.Add(new BMIForAge(10, 12.9, 14, 15.2,
                     16.6, 18.2, 19.9, 21.9));
-            obj.Add(new BMIForAge(11, 12.8, 13.9, 15.1,
+            standardList.Add(new BMIForAge(11, 12.8, 13.9, 15.1,
                     16.5, 18, 19.8, 21.8));
-            obj.Add(new BMIForAge(12, 12.7, 13.8, 15,
+            standardList.Add(new BMIForAge(12, 12.7, 13.8, 15,
                     16.4, 17.9, 19.6, 21.6));
-            obj.Add(new BMIForAge(13, 12.6, 13.7, 14.9,
+            standardList.Add(new BMIForAge(13, 12.6, 13.7, 14.9,
                     16.2, 17.7, 19.5, 21.4));
-            obj.Add(new BMIForAge(14, 12.6, 13.6, 14.8,
+            standardList.Add(new BMIForAge(14, 12.6, 13.6, 14.8,
                     16.1, 17.6, 19.3, 21.3));
-            obj.Add(new BMIForAge(15, 12.5, 13.5, 14.7,
+            standardList.Add(new BMIForAge(15, 12.5, 13.5, 14.7,
                     16, 17.5, 19.2, 21.1));
-            obj.Add(new BMIForAge(16, 12.4, 13.5, 14.6,
+            standardList.Add(new BMIForAge(16, 12.4, 13.5, 14.6,
                     15.9, 17.4, 19.1, 21));
-            obj.Add(new BMIForAge(17, 12.4, 13.4, 14.5,
+            standardList.Add(new BMIForAge(17, 12.4, 13.4, 14.5,
                     15.8, 17.3, 18.9, 20.9));
-            obj.Add(new BMIForAge(18, 12.3, 13.3, 14.4,
+            standardList.Add(new BMIForAge(18, 12.3, 13.3, 14.4,
                     15.7, 17.2, 18.8, 20.8));
-            obj.Add(new BMIForAge(19, 12.3, 13.3, 14.4,
+            standardList.Add(new BMIForAge(19, 12.3, 13.3, 14.4,
                     15.7, 17.1, 18.8, 20.7));
-            obj.Add(new BMIForAge(20, 12.2, 13.2, 14.3,
+            standardList.Add(new BMIForAge(20, 12.2, 13.2, 14.3,
                     15.6, 17, 18.7, 20.6));
-            obj.Add(new BMIForAge(21, 12.2, 13.2, 14.3,
+            standardList.Add(new BMIForAge(21, 12.2, 13.2, 14.3,
                     15.5, 17, 18.6, 20.5));
-            obj.Add(new BMIForAge(22, 12.2, 13.1, 14.2,
+            standardList.Add(new BMIForAge(22, 12.2, 13.1, 14.2,
                     15.5, 16.9, 18.5, 20.4));
-            obj.Add(new BMIForAge(23, 12.2, 13.1, 14.2,
+            standardList.Add(new BMIForAge(23, 12.2, 13.1, 14.2,
                     15.4, 16.9, 18.5, 20.4));
-            obj.Add(new BMIForAge(24, 12.1, 13.1, 14.2,
+            standardList.Add(new BMIForAge(24, 12.1, 13.1, 14.2,
                     15.4, 16.8, 18.4, 20.3));
 
             // From month 25 every band in this table steps up from month 24, for example the
             // median goes from 15.4 to 15.7, so the curve is not continuous here. Code that
             // interpolates between months or expects a monotonic series across this boundary will
             // see that jump.
-            obj.Add(new BMIForAge(25, 12.4, 13.3, 14.4,
+            standardList.Add(new BMIForAge(25, 12.4, 13.3, 14.4,
                     15.7, 17.1, 18.7, 20.6));
-            obj.Add(new BMIForAge(26, 12.3, 13.3, 14.4,
+            standardList.Add(new BMIForAge(26, 12.3, 13.3, 14.4,
                     15.6, 17, 18.7, 20.6));
-            obj.Add(new BMIForAge(27, 12.3, 13.3, 14.4,
+            standardList.Add(new BMIForAge(27, 12.3, 13.3, 14.4,
                     15.6, 17, 18.6, 20.5));
-            obj.Add(new BMIForAge(28, 12.3, 13.3, 14.3,
+            standardList.Add(new BMIForAge(28, 12.3, 13.3, 14.3,
                     15.6, 17, 18.6, 20.5));
-            obj.Add(new BMIForAge(29, 12.3, 13.2, 14.3,
+            standardList.Add(new BMIForAge(29, 12.3, 13.2, 14.3,
                     15.6, 17, 18.6, 20.4));
-            obj.Add(new BMIForAge(30, 12.3, 13.2, 14.3,
+            standardList.Add(new BMIForAge(30, 12.3, 13.2, 14.3,
                     15.5, 16.9, 18.5, 20.4));
-            obj.Add(new BMIForAge(31, 12.2, 13.2, 14.3,
+            standardList.Add(new BMIForAge(31, 12.2, 13.2, 14.3,
                     15.5, 16.9, 18.5, 20.4));
-            obj.Add(new BMIForAge(32, 12.2, 13.2, 14.3,
+            standardList.Add(new BMIForAge(32, 12.2, 13.2, 14.3,
                     15.5, 16.9, 18.5, 20.4));
-            obj.Add(new BMIForAge(33, 12.2, 13.1, 14.2,
+            standardList.Add(new BMIForAge(33, 12.2, 13.1, 14.2,
                     15.5, 16.9, 18.5, 20.3));
-            obj.Add(new BMIForAge(34, 12.2, 13.1, 14.2,
+            standardList.Add(new BMIForAge(34, 12.2, 13.1, 14.2,
                     15.4, 16.8, 18.5, 20.3));
-            obj.Add(new BMIForAge(35, 12.1, 13.1, 14.2,
+            standardList.Add(new BMIForAge(35, 12.1, 13.1, 14.2,
                     15.4, 16.8, 18.4, 20.3));
-            obj.Add(new BMIForAge(36, 12.1, 13.1, 14.2,
+            standardList.Add(new BMIForAge(36, 12.1, 13.1, 14.2,
                     15.4, 16.8, 18.4, 20.3));
-            obj.Add(new BMIForAge(37, 12.1, 13.1, 14.1,
+            standardList.Add(new BMIForAge(37, 12.1, 13.1, 14.1,
                     15.4, 16.8, 18.4, 20.3));
-            obj.Add(new BMIForAge(38, 12.1, 13, 14.1,
+            standardList.Add(new BMIForAge(38, 12.1, 13, 14.1,
                     15.4, 16.8, 18.4, 20.3));
-            obj.Add(new BMIForAge(39, 12, 13, 14.1,
+            standardList.Add(new BMIForAge(39, 12, 13, 14.1,
                     15.3, 16.8, 18.4, 20.3));
-            obj.Add(new BMIForAge(40, 12, 13, 14.1,
+            standardList.Add(new BMIForAge(40, 12, 13, 14.1,
                     15.3, 16.8, 18.4, 20.3));
-            obj.Add(new BMIForAge(41, 12, 13, 14.1,
+            standardList.Add(new BMIForAge(41, 12, 13, 14.1,
                     15.3, 16.8, 18.4, 20.4));
-            obj.Add(new BMIForAge(42, 12, 12.9, 14,
+            standardList.Add(new BMIForAge(42, 12, 12.9, 14,
                     15.3, 16.8, 18.4, 20.4));
-            obj.Add(new BMIForAge(43, 11.9, 12.9, 14,
+            standardList.Add(new BMIForAge(43, 11.9, 12.9, 14,
                     15.3, 16.8, 18.4, 20.4));
-            obj.Add(new BMIForAge(44, 11.9, 12.9, 14,
+            standardList.Add(new BMIForAge(44, 11.9, 12.9, 14,
                     15.3, 16.8, 18.5, 20.4));
-            obj.Add(new BMIForAge(45, 11.9, 12.9, 14,
+            standardList.Add(new BMIForAge(45, 11.9, 12.9, 14,
                     15.3, 16.8, 18.5, 20.5));
-            obj.Add(new BMIForAge(46, 11.9, 12.9, 14,
+            standardList.Add(new BMIForAge(46, 11.9, 12.9, 14,
                     15.3, 16.8, 18.5, 20.5));
-            obj.Add(new BMIForAge(47, 11.8, 12.8, 14,
+            standardList.Add(new BMIForAge(47, 11.8, 12.8, 14,
                     15.3, 16.8, 18.5, 20.5));
-            obj.Add(new BMIForAge(48, 11.8, 12.8, 14,
+            standardList.Add(new BMIForAge(48, 11.8, 12.8, 14,
                     15.3, 16.8, 18.5, 20.6));
-            obj.Add(new BMIForAge(49, 11.8, 12.8, 13.9,
+            standardList.Add(new BMIForAge(49, 11.8, 12.8, 13.9,
                     15.3, 16.8, 18.5, 20.6));
-            obj.Add(new BMIForAge(50, 11.8, 12.8, 13.9,
+            standardList.Add(new BMIForAge(50, 11.8, 12.8, 13.9,
                     15.3, 16.8, 18.6, 20.7));
-            obj.Add(new BMIForAge(51, 11.8, 12.8, 13.9,
+            standardList.Add(new BMIForAge(51, 11.8, 12.8, 13.9,
                     15.3, 16.8, 18.6, 20.7));
-            obj.Add(new BMIForAge(52, 11.7, 12.8, 13.9,
+            standardList.Add(new BMIForAge(52, 11.7, 12.8, 13.9,
                     15.2, 16.8, 18.6, 20.7));
-            obj.Add(new BMIForAge(53, 11.7, 12.7, 13.9,
+            standardList.Add(new BMIForAge(53, 11.7, 12.7, 13.9,
                     15.3, 16.8, 18.6, 20.8));
-            obj.Add(new BMIForAge(54, 11.7, 12.7, 13.9,
+            standardList.Add(new BMIForAge(54, 11.7, 12.7, 13.9,
                     15.3, 16.8, 18.7, 20.8));
-            obj.Add(new BMIForAge(55, 11.7, 12.7, 13.9,
+            standardList.Add(new BMIForAge(55, 11.7, 12.7, 13.9,
                     15.3, 16.8, 18.7, 20.9));
-            obj.Add(new BMIForAge(56, 11.7, 12.7, 13.9,
+            standardList.Add(new BMIForAge(56, 11.7, 12.7, 13.9,
                     15.3, 16.8, 18.7, 20.9));
-            obj.Add(new BMIForAge(57, 11.7, 12.7, 13.9,
+            standardList.Add(new BMIForAge(57, 11.7, 12.7, 13.9,
                     15.3, 16.9, 18.7, 21));
-            obj.Add(new BMIForAge(58, 11.7, 12.7, 13.9,
+            standardList.Add(new BMIForAge(58, 11.7, 12.7, 13.9,
                     15.3, 16.9, 18.8, 21));
-            obj.Add(new BMIForAge(59, 11.6, 12.7, 13.9,
+            standardList.Add(new BMIForAge(59, 11.6, 12.7, 13.9,
                     15.3, 16.9, 18.8, 21));
-            obj.Add(new BMIForAge(60, 11.6, 12.7, 13.9,
+            standardList.Add(new BMIForAge(60, 11.6, 12.7, 13.9,
                     15.3, 16.9, 18.8, 21.1));
 
             // Returns a new list for each caller rather than a shared one. Callers that need the
             // table many times can cache the result so the 61 rows are not rebuilt on every call.
-            return obj;
+            return standardList;
         }
         /// <summary>
         /// Builds a fresh list on every call with the same layout as the girls' table: 61 rows,
@@ -278,141 +278,141 @@ namespace Child_Growth_Tracker {
         /// calls.
         /// </summary>
         public static List<BMIForAge> GetBoyBMIForAgeStandardList() {
-            var obj = new List<BMIForAge>();
+            var standardList = new List<BMIForAge>();
 
             // At birth, the boys' median is 13.4, which is close to the girls' value, but the
             // spread reaches 18.1 at plus three standard deviations compared with 17.7 for girls.
-            obj.Add(new BMIForAge(0, 10.2, 11.1,
+            standardList.Add(new BMIForAge(0, 10.2, 11.1,
                     12.2, 13.4, 14.8, 16.3, 18.1));
-            obj.Add(new BMIForAge(1, 11.3, 12.4, 13.6,
+            standardList.Add(new BMIForAge(1, 11.3, 12.4, 13.6,
                     14.9, 16.3, 17.8, 19.4));
-            obj.Add(new BMIForAge(2, 12.5, 13.7, 15,
+            standardList.Add(new BMIForAge(2, 12.5, 13.7, 15,
                     16.3, 17.8, 19.4, 21.1));
-            obj.Add(new BMIForAge(3, 13.1, 14.3, 15.5,
+            standardList.Add(new BMIForAge(3, 13.1, 14.3, 15.5,
                     16.9, 18.4, 20, 21.8));
-            obj.Add(new BMIForAge(4, 13.4, 14.5, 15.8,
+            standardList.Add(new BMIForAge(4, 13.4, 14.5, 15.8,
                     17.2, 18.7, 20.3, 22.1));
-            obj.Add(new BMIForAge(5, 13.5, 14.7, 15.9,
+            standardList.Add(new BMIForAge(5, 13.5, 14.7, 15.9,
                     17.3, 18.8, 20.5, 22.3));
-            obj.Add(new BMIForAge(6, 13.6, 14.7, 16,
+            standardList.Add(new BMIForAge(6, 13.6, 14.7, 16,
                     17.3, 18.8, 20.5, 22.3));
-            obj.Add(new BMIForAge(7, 13.7, 14.8, 16,
+            standardList.Add(new BMIForAge(7, 13.7, 14.8, 16,
                     17.3, 18.8, 20.5, 22.3));
-            obj.Add(new BMIForAge(8, 13.6, 14.7, 15.9,
+            standardList.Add(new BMIForAge(8, 13.6, 14.7, 15.9,
                     17.3, 18.7, 20.4, 22.2));
-            obj.Add(new BMIForAge(9, 13.6, 14.7, 15.8,
+            standardList.Add(new BMIForAge(9, 13.6, 14.7, 15.8,
                     17.2, 18.6, 20.3, 22.1));
-            obj.Add(new BMIForAge(10, 13.5, 14.6, 15.7,
+            standardList.Add(new BMIForAge(10, 13.5, 14.6, 15.7,
                     17, 18.5, 20.1, 22));
-            obj.Add(new BMIForAge(11, 13.4, 14.5, 15.6,
+            standardList.Add(new BMIForAge(11, 13.4, 14.5, 15.6,
                     16.9, 18.4, 20, 21.8));
-            obj.Add(new BMIForAge(12, 13.4, 14.4, 15.5,
+            standardList.Add(new BMIForAge(12, 13.4, 14.4, 15.5,
                     16.8, 18.2, 19.8, 21.6));
-            obj.Add(new BMIForAge(13, 13.3, 14.3, 15.4,
+            standardList.Add(new BMIForAge(13, 13.3, 14.3, 15.4,
                     16.7, 18.1, 19.7, 21.5));
-            obj.Add(new BMIForAge(14, 13.2, 14.2, 15.3,
+            standardList.Add(new BMIForAge(14, 13.2, 14.2, 15.3,
                     16.6, 18, 19.5, 21.3));
-            obj.Add(new BMIForAge(15, 13.1, 14.1, 15.2,
+            standardList.Add(new BMIForAge(15, 13.1, 14.1, 15.2,
                     16.4, 17.8, 19.4, 21.2));
-            obj.Add(new BMIForAge(16, 13.1, 14, 15.1,
+            standardList.Add(new BMIForAge(16, 13.1, 14, 15.1,
                     16.3, 17.7, 19.3, 21));
-            obj.Add(new BMIForAge(17, 13, 13.9, 15,
+            standardList.Add(new BMIForAge(17, 13, 13.9, 15,
                     16.2, 17.6, 19.1, 20.9));
-            obj.Add(new BMIForAge(18, 12.9, 13.9, 14.9,
+            standardList.Add(new BMIForAge(18, 12.9, 13.9, 14.9,
                     16.1, 17.5, 19, 20.8));
-            obj.Add(new BMIForAge(19, 12.9, 13.8, 14.9,
+            standardList.Add(new BMIForAge(19, 12.9, 13.8, 14.9,
                     16.1, 17.4, 18.9, 20.7));
-            obj.Add(new BMIForAge(20, 12.8, 13.7, 14.8,
+            standardList.Add(new BMIForAge(20, 12.8, 13.7, 14.8,
                     16, 17.3, 18.8, 20.6));
-            obj.Add(new BMIForAge(21, 12.8, 13.7, 14.7,
+            standardList.Add(new BMIForAge(21, 12.8, 13.7, 14.7,
                     15.9, 17.2, 18.7, 20.5));
-            obj.Add(new BMIForAge(22, 12.7, 13.6, 14.7,
+            standardList.Add(new BMIForAge(22, 12.7, 13.6, 14.7,
                     15.8, 17.2, 18.7, 20.4));
-            obj.Add(new BMIForAge(23, 12.7, 13.6, 14.6,
+            standardList.Add(new BMIForAge(23, 12.7, 13.6, 14.6,
                     15.8, 17.1, 18.6, 20.3));
-            obj.Add(new BMIForAge(24, 12.7, 13.6, 14.6,
+            standardList.Add(new BMIForAge(24, 12.7, 13.6, 14.6,
                     15.7, 17, 18.5, 20.3));
             // As in the girls' table, month 25 sits above month 24 in every band, for example the
             // median goes from 15.7 to 16.0. Drawing or interpolating across 24 to 25 shows a step
             // rather than a smooth curve.
-            obj.Add(new BMIForAge(25, 12.8, 13.8, 14.8,
+            standardList.Add(new BMIForAge(25, 12.8, 13.8, 14.8,
                     16, 17.3, 18.8, 20.5));
-            obj.Add(new BMIForAge(26, 12.8, 13.7, 14.8,
+            standardList.Add(new BMIForAge(26, 12.8, 13.7, 14.8,
                     15.9, 17.3, 18.8, 20.5));
-            obj.Add(new BMIForAge(27, 12.7, 13.7, 14.7,
+            standardList.Add(new BMIForAge(27, 12.7, 13.7, 14.7,
                     15.9, 17.2, 18.7, 20.4));
             // The leading comma placed before 15.9 is only a line-break choice and does not change
             // this row. It still passes seven values in the same order as every other row.
-            obj.Add(new BMIForAge(28, 12.7, 13.6, 14.7
+            standardList.Add(new BMIForAge(28, 12.7, 13.6, 14.7
                     , 15.9, 17.2, 18.7, 20.4));
-            obj.Add(new BMIForAge(29, 12.7, 13.6, 14.7,
+            standardList.Add(new BMIForAge(29, 12.7, 13.6, 14.7,
                     15.8, 17.1, 18.6, 20.3));
-            obj.Add(new BMIForAge(30, 12.6, 13.6, 14.6,
+            standardList.Add(new BMIForAge(30, 12.6, 13.6, 14.6,
                     15.8, 17.1, 18.6, 20.2));
-            obj.Add(new BMIForAge(31, 12.6, 13.5, 14.6,
+            standardList.Add(new BMIForAge(31, 12.6, 13.5, 14.6,
                     15.8, 17.1, 18.5, 20.2));
-            obj.Add(new BMIForAge(32, 12.5, 13.5, 14.6,
+            standardList.Add(new BMIForAge(32, 12.5, 13.5, 14.6,
                     15.7, 17, 18.5, 20.1));
-            obj.Add(new BMIForAge(33, 12.5, 13.5, 14.5,
+            standardList.Add(new BMIForAge(33, 12.5, 13.5, 14.5,
                     15.7, 17, 18.5, 20.1));
-            obj.Add(new BMIForAge(34, 12.5, 13.4, 14.5,
+            standardList.Add(new BMIForAge(34, 12.5, 13.4, 14.5,
                     15.7, 17, 18.4, 20));
-            obj.Add(new BMIForAge(35, 12.4, 13.4, 14.5,
+            standardList.Add(new BMIForAge(35, 12.4, 13.4, 14.5,
                     15.6, 16.9, 18.4, 20));
-            obj.Add(new BMIForAge(36, 12.4, 13.4, 14.4,
+            standardList.Add(new BMIForAge(36, 12.4, 13.4, 14.4,
                     15.6, 16.9, 18.4, 20));
-            obj.Add(new BMIForAge(37, 12.4, 13.3, 14.4,
+            standardList.Add(new BMIForAge(37, 12.4, 13.3, 14.4,
                     15.6, 16.9, 18.3, 19.9));
-            obj.Add(new BMIForAge(38, 12.3, 13.3, 14.4,
+            standardList.Add(new BMIForAge(38, 12.3, 13.3, 14.4,
                     15.5, 16.8, 18.3, 19.9));
-            obj.Add(new BMIForAge(39, 12.3, 13.3, 14.3,
+            standardList.Add(new BMIForAge(39, 12.3, 13.3, 14.3,
                     15.5, 16.8, 18.3, 19.9));
-            obj.Add(new BMIForAge(40, 12.3, 13.2, 14.3,
+            standardList.Add(new BMIForAge(40, 12.3, 13.2, 14.3,
                     15.5, 16.8, 18.2, 19.9));
-            obj.Add(new BMIForAge(41, 12.2, 13.2, 14.3,
+            standardList.Add(new BMIForAge(41, 12.2, 13.2, 14.3,
                     15.5, 16.8, 18.2, 19.9));
 
-            obj.Add(new BMIForAge(42, 12.2, 13.2, 14.3,
+            standardList.Add(new BMIForAge(42, 12.2, 13.2, 14.3,
                     15.4, 16.8, 18.2, 19.8));
-            obj.Add(new BMIForAge(43, 12.2, 13.2, 14.2,
+            standardList.Add(new BMIForAge(43, 12.2, 13.2, 14.2,
                     15.4, 16.7, 18.2, 19.8));
-            obj.Add(new BMIForAge(44, 12.2, 13.1, 14.2,
+            standardList.Add(new BMIForAge(44, 12.2, 13.1, 14.2,
                     15.4, 16.7, 18.2, 19.8));
-            obj.Add(new BMIForAge(45, 12.2, 13.1, 14.2,
+            standardList.Add(new BMIForAge(45, 12.2, 13.1, 14.2,
                     15.4, 16.7, 18.2, 19.8));
-            obj.Add(new BMIForAge(46, 12.1, 13.1, 14.2,
+            standardList.Add(new BMIForAge(46, 12.1, 13.1, 14.2,
                     15.4, 16.7, 18.2, 19.8));
-            obj.Add(new BMIForAge(47, 12.1, 13.1, 14.2,
+            standardList.Add(new BMIForAge(47, 12.1, 13.1, 14.2,
                     15.3, 16.7, 18.2, 19.9));
-            obj.Add(new BMIForAge(48, 12.1, 13.1, 14.1,
+            standardList.Add(new BMIForAge(48, 12.1, 13.1, 14.1,
                     15.3, 16.7, 18.2, 19.9));
-            obj.Add(new BMIForAge(49, 12.1, 13, 14.1,
+            standardList.Add(new BMIForAge(49, 12.1, 13, 14.1,
                     15.3, 16.7, 18.2, 19.9));
-            obj.Add(new BMIForAge(50, 12.1, 13, 14.1,
+            standardList.Add(new BMIForAge(50, 12.1, 13, 14.1,
                     15.3, 16.7, 18.2, 19.9));
-            obj.Add(new BMIForAge(51, 12.1, 13, 14.1,
+            standardList.Add(new BMIForAge(51, 12.1, 13, 14.1,
                     15.3, 16.6, 18.2, 19.9));
-            obj.Add(new BMIForAge(52, 12, 13, 14.1,
+            standardList.Add(new BMIForAge(52, 12, 13, 14.1,
                     15.3, 16.6, 18.2, 19.9));
-            obj.Add(new BMIForAge(53, 12, 13, 14.1,
+            standardList.Add(new BMIForAge(53, 12, 13, 14.1,
                     15.3, 16.6, 18.2, 20));
-            obj.Add(new BMIForAge(54, 12, 13, 14,
+            standardList.Add(new BMIForAge(54, 12, 13, 14,
                     15.3, 16.6, 18.2, 20));
-            obj.Add(new BMIForAge(55, 12, 13, 14,
+            standardList.Add(new BMIForAge(55, 12, 13, 14,
                     15.2, 16.6, 18.2, 20));
-            obj.Add(new BMIForAge(56, 12, 12.9, 14,
+            standardList.Add(new BMIForAge(56, 12, 12.9, 14,
                     15.2, 16.6, 18.2, 20.1));
-            obj.Add(new BMIForAge(57, 12, 12.9, 14,
+            standardList.Add(new BMIForAge(57, 12, 12.9, 14,
                     15.2, 16.6, 18.2, 20.1));
-            obj.Add(new BMIForAge(58, 12, 12.9, 14,
+            standardList.Add(new BMIForAge(58, 12, 12.9, 14,
                     15.2, 16.6, 18.3, 20.2));
-            obj.Add(new BMIForAge(59, 12, 12.9, 14,
+            standardList.Add(new BMIForAge(59, 12, 12.9, 14,
                     15.2, 16.6, 18.3, 20.2));
-            obj.Add(new BMIForAge(60, 12, 12.9, 14,
+            standardList.Add(new BMIForAge(60, 12, 12.9, 14,
                     15.2, 16.6, 18.3, 20.3));
 
             // Same ownership rule as the girls' table: the caller owns the returned list.
-            return obj;
+            return standardList;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Child_Growth_Tracker
         private double positive3SDHeadCircumference;
 
         /// <summary>
-        /// Age in whole months. The shown tables run from 0 (birth) to 60.
+        /// Age in whole months. The tables below run from 0 (birth) to 60.
         /// </summary>
         public int Month
         {

@@ -11,7 +11,7 @@ namespace Child_Growth_Tracker
     {
         #region Properties
         /// <summary>
-        /// In every row shown, the seven heights rise from -3 SD to +3 SD. Nothing here checks
+        /// In every row below, the seven heights rise from -3 SD to +3 SD. Nothing here checks
         /// this, so the order depends only on the arguments given to the constructor.
         /// </summary>
         int month;

@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 namespace Child_Growth_Tracker
 {
     /// <summary>
-    /// One child measurement for a given month. BMI is stored as entered; the shown code never
-    /// works it out from height and weight.
+    /// One child measurement for a given month. BMI is stored as entered; DataEntryPage, not this
+    /// class, works it out from height and weight.
     /// </summary>
     public class Record 
     {
